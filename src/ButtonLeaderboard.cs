@@ -20,6 +20,6 @@ public class ButtonLeaderboard : MonoBehaviour
             });
         }
         
-        PlayGamesPlatform.Instance.ShowLeaderboardUI("YOUR_LEADERBOARD_ID");
+        PlayGamesPlatform.Instance.ShowLeaderboardUI(UnityCore.GPGSIds.leaderboard_score);
     }
 }
