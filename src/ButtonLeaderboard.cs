@@ -11,15 +11,14 @@ public class ButtonLeaderboard : MonoBehaviour
     {
         Debug.LogError("clicked");
         if(Social.localUser.authenticated == false){
-            // Sign-in reports its result later through this callback; a failed attempt is only
-            // logged here.
+            // Sign-in reports its result later through this callback, which shows the leaderboard once signed in.
             Social.localUser.Authenticate((success) =>{
                 if (success == false){
                     Debug.Log("Logging in; Failed");
-                }   
+                } else OnClick();
             });
         }
-        
-        PlayGamesPlatform.Instance.ShowLeaderboardUI(UnityCore.GPGSIds.leaderboard_score);
+        else
+            PlayGamesPlatform.Instance.ShowLeaderboardUI(UnityCore.GPGSIds.leaderboard_score);
     }
 }
