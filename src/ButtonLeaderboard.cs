@@ -5,8 +5,6 @@ using UnityEngine.SocialPlatforms;
 
 public class ButtonLeaderboard : MonoBehaviour
 {
-    private static System.Action<bool> hw;
-
     public void OnClick()
     {
         Debug.LogError("clicked");

@@ -8,7 +8,6 @@ public class LevelButton : MonoBehaviour {
     public CButton cButton;
 
     int levelIndex;
-    static Action tx;
 
     public void Start(){
         int page = transform.parent.GetSiblingIndex();
